@@ -1,4 +1,3 @@
-using DevExpress.Utils.Menu;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

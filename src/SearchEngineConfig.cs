@@ -1,4 +1,3 @@
-using K3Client.Language;
 using System;
 using System.ComponentModel;
 using System.Security.Cryptography;

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Web.UI.WebControls.WebParts;
 using System.Windows.Forms;
-using TranslationStrings.SystemMessages;
 
 namespace TorteNor
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using K3Translations;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
-using K3Translations;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using DevExpress.Utils.Menu;
 
 namespace TorteNor
 {

@@ -1,4 +1,3 @@
-using K3Translations;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

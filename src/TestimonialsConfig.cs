@@ -1,4 +1,3 @@
-using K3Translations;
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
