@@ -1,0 +1,59 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorteNor.Tests
+{
+    public class SettingsGridTests
+    {
+        [Fact]
+        public void EverySettingsClassOpensInAPropertyGrid()
+        {
+            // Themes reads App_Themes under Application.StartupPath, which under the test host is
+            // the host's folder, not the program's: it is checked by running the program instead.
+            Type[] settingsTypes = typeof(MasterPageConfig).Assembly.GetTypes()
+                .Where(t => t.IsVisible && t.IsClass && !t.IsAbstract && t.IsSerializable && t.GetConstructor(Type.EmptyTypes) != null && t != typeof(Themes))
+                .ToArray();
+            Assert.Contains(typeof(BuchungsformularConfig), settingsTypes);
+            Assert.Contains(typeof(LoginConfigClass), settingsTypes);
+
+            using (Form form = new Form())
+            using (PropertyGrid grid = new PropertyGrid())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                foreach (Type type in settingsTypes)
+                {
+                    object settings = Activator.CreateInstance(type);
+                    grid.SelectedObject = settings;
+                    Application.DoEvents();
+                    PropertyDescriptor[] properties = TypeDescriptor.GetProperties(settings).Cast<PropertyDescriptor>().Where(p => p.IsBrowsable).ToArray();
+                    Assert.Equal(properties.Select(p => p.Name).OrderBy(n => n), PropertyItems(grid).Select(i => i.PropertyDescriptor.Name).OrderBy(n => n));
+
+                    foreach (PropertyDescriptor property in properties)
+                    {
+                        string name = type.Name + "." + property.Name;
+                        Assert.NotNull(property.Converter);
+                        if (property.Attributes[typeof(EditorAttribute)] is EditorAttribute named && named.EditorBaseTypeName.StartsWith(typeof(UITypeEditor).FullName))
+                        {
+                            Assert.True(property.GetEditor(typeof(UITypeEditor)) != null, name + ": its editor does not resolve");
+                        }
+                    }
+                }
+            }
+        }
+
+        private static GridItem[] PropertyItems(PropertyGrid grid)
+        {
+            GridItem root = grid.SelectedGridItem;
+            while (root.Parent != null)
+            {
+                root = root.Parent;
+            }
+            return root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).ToArray();
+        }
+    }
+}
