@@ -11,11 +11,11 @@ namespace TorteNor.Tests
         [Fact]
         public void PageThemeIsShownAndParsedByItsNames()
         {
-            // A culture is passed, as the property grid passes one.
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(MasterPageConfig.PageTheme));
 
             Assert.IsType<EnumTypeConverter>(converter);
             Assert.Equal("CorpBlue", converter.ConvertToString(MasterPageConfig.PageTheme.CorpBlue));
+            // Text is parsed with a culture, as the property grid passes one.
             Assert.Equal(MasterPageConfig.PageTheme.CorpBlue, converter.ConvertFrom(null, CultureInfo.CurrentCulture, "corpblue"));
             Assert.Equal(Enum.GetNames(typeof(MasterPageConfig.PageTheme)), converter.GetStandardValues().Cast<string>());
         }
