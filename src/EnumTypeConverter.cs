@@ -47,9 +47,10 @@ namespace TorteNor
         {
             if (value is string)
             {
-                // Case-insensitive match in the given culture; the first enum value whose display
-                // name matches wins, so duplicate display names resolve to the earlier member.
-                var mapping = _mappings.FirstOrDefault(mapping2 => string.Compare(mapping2.Description, (string)value, true, culture) == 0);
+                // Case-insensitive match in the given culture, else the current one; the first enum
+                // value whose display name matches wins, so duplicate display names resolve to the
+                // earlier member.
+                var mapping = _mappings.FirstOrDefault(mapping2 => string.Compare(mapping2.Description, (string)value, true, culture ?? System.Globalization.CultureInfo.CurrentCulture) == 0);
                 if (mapping != null)
                 {
                     return mapping.Enum;
@@ -69,25 +70,25 @@ namespace TorteNor
         private string GetDisplayName(object enumValue)
         {
             // Looks the field up by the value's ToString; a combined or undefined value has no
-            // such field and GetField returns null, so this line throws.
-            var enumDispName = EnumType.GetField(enumValue.ToString()).GetCustomAttributes(typeof(EnumDisplayNameAttribute), false).FirstOrDefault() as EnumDisplayNameAttribute;
+            // such field and is shown as its ToString text, which the base converter parses back.
+            var enumDispName = EnumType.GetField(enumValue.ToString())?.GetCustomAttributes(typeof(EnumDisplayNameAttribute), false).FirstOrDefault() as EnumDisplayNameAttribute;
             if (enumDispName != null)
             {
                 return enumDispName.DisplayName;
             }
-            return Enum.GetName(EnumType, enumValue);
+            return Enum.GetName(EnumType, enumValue) ?? enumValue.ToString();
         }
 
 
         public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
-            // Standard values come from the base converter; each one is replaced by its display
-            // text so the drop-down matches what ConvertFrom accepts.
+            // Standard values come from the base converter and stay enum values; the grid shows
+            // each one through ConvertTo as its display text, which ConvertFrom accepts back.
             var standardValues = base.GetStandardValues(context) as StandardValuesCollection;
-            var values = new List<string>();
+            var values = new List<object>();
             foreach (var standardValue in standardValues)
             {
-                values.Add(GetDisplayName(standardValue));
+                values.Add(standardValue);
             }
 
             return new StandardValuesCollection(values);

@@ -212,10 +212,10 @@ namespace TorteNor
             get => this._imageDatasourceType;
             set => this._imageDatasourceType = value;
         }
-        private bool _HasImageBanner;
+        private bool _HasImageBanner = true;
         /// <summary>
         /// DefaultValue affects only designers and serializers that honour the attribute. The
-        /// backing field itself is a plain bool with no initializer.
+        /// backing field starts at the same value, so a true left out when saved reloads as true.
         /// </summary>
         [DefaultValue(true)]
         public bool HasImageBanner
@@ -683,7 +683,7 @@ namespace TorteNor
         }
         /// <summary>
         /// Backed by the field declared just before the VideoContainer region. The same
-        /// DefaultValue rule applies here: the attribute does not set the field's starting value.
+        /// DefaultValue rule applies here: the field starts at the attribute's value.
         /// </summary>
         [DefaultValue(true)]
         public bool KurslistegridFlugblatt_visible
@@ -692,8 +692,8 @@ namespace TorteNor
 
         private bool _lblDetailedGroupDescription;
         private bool _CheckOnCourseFilled;
-        private bool _KurslistegridCourseUnitTranslation_visible;
-        private bool _KurslistegridTermineliste_visible;
+        private bool _KurslistegridCourseUnitTranslation_visible = true;
+        private bool _KurslistegridTermineliste_visible = true;
         private bool _KurslistegridGroupHeaderExpandColapseIcon_visible;
         public bool KurslistegridGroupHeaderExpandColapseIcon_visible
         {
@@ -701,8 +701,8 @@ namespace TorteNor
             set => _KurslistegridGroupHeaderExpandColapseIcon_visible = value;
         }
         /// <summary>
-        /// Here too DefaultValue informs only designers and serializers. The field keeps its own
-        /// starting value.
+        /// Here too DefaultValue informs only designers and serializers. The field starts at the
+        /// same value.
         /// </summary>
         [DefaultValue(true)]
         public bool KurslistegridTermineliste_visible
@@ -783,7 +783,7 @@ namespace TorteNor
         /// <summary>
         /// This backing field belongs to KurslistegridFlugblatt_visible, which is declared above.
         /// </summary>
-        private bool _kurslistegridFlugblatt_visible;
+        private bool _kurslistegridFlugblatt_visible = true;
         #region VideoContainer
 
         private bool _kurslisteUpdatePanel;

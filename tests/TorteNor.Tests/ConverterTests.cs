@@ -15,9 +15,8 @@ namespace TorteNor.Tests
 
             Assert.IsType<EnumTypeConverter>(converter);
             Assert.Equal("CorpBlue", converter.ConvertToString(MasterPageConfig.PageTheme.CorpBlue));
-            // Text is parsed with a culture, as the property grid passes one.
-            Assert.Equal(MasterPageConfig.PageTheme.CorpBlue, converter.ConvertFrom(null, CultureInfo.CurrentCulture, "corpblue"));
-            Assert.Equal(Enum.GetNames(typeof(MasterPageConfig.PageTheme)), converter.GetStandardValues().Cast<string>());
+            Assert.Equal(MasterPageConfig.PageTheme.CorpBlue, converter.ConvertFromString("corpblue"));
+            Assert.Equal(Enum.GetValues(typeof(MasterPageConfig.PageTheme)).Cast<object>(), converter.GetStandardValues().Cast<object>());
         }
 
         [Fact]
@@ -29,7 +28,11 @@ namespace TorteNor.Tests
             Assert.Equal("Second", converter.ConvertToString(Choice.Second));
             Assert.Equal(Choice.First, converter.ConvertFrom(null, CultureInfo.CurrentCulture, "ERSTE WAHL"));
             Assert.Equal(Choice.First, converter.ConvertFrom(null, CultureInfo.CurrentCulture, "First"));
-            Assert.Equal(new[] { "Erste Wahl", "Second" }, converter.GetStandardValues().Cast<string>());
+            // The grid shows each standard value through ConvertTo.
+            Assert.Equal(new[] { "Erste Wahl", "Second" }, converter.GetStandardValues().Cast<object>().Select(converter.ConvertToString));
+            // A value with no member of its own is shown as its number, which parses back.
+            Assert.Equal("7", converter.ConvertToString((Choice)7));
+            Assert.Equal((Choice)7, converter.ConvertFrom(null, CultureInfo.CurrentCulture, "7"));
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace TorteNor.Tests
@@ -44,6 +46,23 @@ namespace TorteNor.Tests
                     }
                 }
             }
+        }
+
+        [Fact]
+        public void KurslisteFlagsAtTheirDefaultValueSurviveSavingAsXml()
+        {
+            // XmlSerializer leaves out a value equal to its DefaultValue, so reloading gives the
+            // value the field starts at.
+            KurslisteCong settings = new KurslisteCong { HasImageBanner = true, KurslistegridTermineliste_visible = true, KurslistegridCourseUnitTranslation_visible = true, KurslistegridFlugblatt_visible = true };
+            XmlSerializer serializer = new XmlSerializer(typeof(KurslisteCong));
+            StringWriter saved = new StringWriter();
+            serializer.Serialize(saved, settings);
+            KurslisteCong reloaded = (KurslisteCong)serializer.Deserialize(new StringReader(saved.ToString()));
+
+            Assert.True(reloaded.HasImageBanner);
+            Assert.True(reloaded.KurslistegridTermineliste_visible);
+            Assert.True(reloaded.KurslistegridCourseUnitTranslation_visible);
+            Assert.True(reloaded.KurslistegridFlugblatt_visible);
         }
 
         private static GridItem[] PropertyItems(PropertyGrid grid)
